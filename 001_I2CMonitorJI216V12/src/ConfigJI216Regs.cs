@@ -75,13 +75,13 @@ namespace I2C_Monitor_JI_216_V1._2
 			}
 			else //manual control of VIH and VIL
 			{
-				VIH_volts = Form1.generalSetupSaveData1.VIH_UpDown;
-				VIL_volts = Form1.generalSetupSaveData1.VIL_UpDown;
+				VIH_volts = (double)Form1.generalSetupSaveData1.VIH_UpDown;
+				VIL_volts = (double)Form1.generalSetupSaveData1.VIL_UpDown;
 			}
 			// Thresholds go out in 10 mV steps as four hex digits, e.g. 3.3 V -> 330 -> "014a".
-			// The cast truncates, so a value such as 1.15 V can land one step low.
-			int VIH_int16 = (int)(VIH_volts / (.01));
-			int VIL_int16 = (int)(VIL_volts / (.01));
+			// Rounded to the nearest step, so 3 V is 300, not 299.
+			int VIH_int16 = (int)Math.Round(VIH_volts / (.01));
+			int VIL_int16 = (int)Math.Round(VIL_volts / (.01));
 
 			string VIH_str = string.Format("{0:x4}",VIH_int16);
 			string VIL_str = string.Format("{0:x4}",VIL_int16);
@@ -250,7 +250,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
 			if (Form1.triggerMenuSaveData1.D1D0GTrigcheckBoxChecked && Form1.triggerMenuSaveData1.genTrigCheckBoxChecked) trigConfigReg += 4;
 
-			if (Form1.runMode == RunMode.Continuous) trigConfigReg += 1;
+			if (Form1.runMode == Form1.runModetype.FreeRun) trigConfigReg += 1;
 
 			// Set bits reach 2048, so four hex digits are needed.
 			string trigConfigStr = string.Format("{0:x4}", trigConfigReg);
