@@ -85,7 +85,7 @@ namespace I2CMonitor.Tests
         public void Capture()
         {
             Click("runButton_Click");
-            if (Form1.runMode == Form1.runModetype.FreeRun)
+            if (!Get<RadioButton>("trigger_TraceModeRadioButton").Checked)
             {
                 WaitFor(() => !Form1.RunFlag, 1000);
                 if (Form1.RunFlag) Click("stopButton_Click");
