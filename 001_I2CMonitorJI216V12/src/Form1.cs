@@ -334,7 +334,8 @@ namespace I2C_Monitor_JI_216_V1._2
                 {
                     if (!Demo_Mode && !updateSS_Bypass)
                     {
-                        sDASCLcH1cH2updateStatusStrip();
+                        // The status strip belongs to the window's thread (Mono fails on updates from this one).
+                        BeginInvoke((MethodInvoker)sDASCLcH1cH2updateStatusStrip);
                     }
                     Thread.Sleep(100);
                 }
@@ -1990,8 +1991,6 @@ namespace I2C_Monitor_JI_216_V1._2
                         tempStr1 = mainMessagebuffer.ToString();
                         if (behaviorSaveData1.missedI2CStopButtonChecked)
                         {
-                            sessionStop_MessageMissed = true;
-                            stopSession();
                             return;
                         }
                         break;
