@@ -449,7 +449,7 @@ namespace I2C_Monitor_JI_216_V1._2
             this.trigMemoryCNT_stripStatus.BorderStyle = System.Windows.Forms.Border3DStyle.SunkenInner;
             this.trigMemoryCNT_stripStatus.Enabled = false;
             this.trigMemoryCNT_stripStatus.Name = "trigMemoryCNT_stripStatus";
-            this.trigMemoryCNT_stripStatus.Size = new System.Drawing.Size(170, 17);
+            this.trigMemoryCNT_stripStatus.Size = new System.Drawing.Size(200, 17);
             this.trigMemoryCNT_stripStatus.Text = "    Memory Count: 0 ";
             this.trigMemoryCNT_stripStatus.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -495,7 +495,7 @@ namespace I2C_Monitor_JI_216_V1._2
             this.stripStatBusVoltage.BorderSides = System.Windows.Forms.ToolStripStatusLabelBorderSides.All;
             this.stripStatBusVoltage.BorderStyle = System.Windows.Forms.Border3DStyle.SunkenInner;
             this.stripStatBusVoltage.Name = "stripStatBusVoltage";
-            this.stripStatBusVoltage.Size = new System.Drawing.Size(160, 17);
+            this.stripStatBusVoltage.Size = new System.Drawing.Size(190, 17);
             this.stripStatBusVoltage.Text = "Bus Voltage =";
             // 
             // toolStripStatusLabel1
@@ -612,7 +612,6 @@ namespace I2C_Monitor_JI_216_V1._2
             // sampleCLK_ComboBox
             // 
             this.sampleCLK_ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.sampleCLK_ComboBox.DropDownWidth = 2;
             this.sampleCLK_ComboBox.Items.AddRange(new object[] {
             "20nS",
             "40nS",
