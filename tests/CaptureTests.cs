@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using I2C_Monitor_JI_216_V1._2;
 using Xunit;
@@ -35,6 +36,29 @@ namespace I2CMonitor.Tests
                 Assert.Equal(new[] { "3", "", "", "", "", "", "x", "", "Event: Orphan Stop" }, ui.Cells(2));
                 Assert.Equal(new[] { "4", "0 00:00:01.02", "", "", "", "", "x", "1.6", "Event: Start/Stop - No Data" }, ui.Cells(3));
                 Assert.Null(ui.Row(4).Cells[0].Value);
+            }
+        }
+
+        [Fact]
+        public void StreamingCaptureStopsWhenItsBufferIsFull()
+        {
+            Control.CheckForIllegalCrossThreadCalls = true;   // as under a debugger
+            try
+            {
+                using (var ui = new MonitorWindow(Traffic))
+                {
+                    typeof(Form1).GetField("MessageCollectionBufferSize", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ui.Form, 10);
+                    ui.Open();
+                    ui.Click("runButton_Click");
+                    Assert.True(MonitorWindow.WaitFor(() => ui.StatusText("runStripStatus") == "Warning: Buffer Full! Capture Stopped!"));
+                    Assert.True(ui.Get<Button>("stopButton").Enabled);
+                    ui.Click("stopButton_Click");
+                    Assert.Equal("Status: Done", ui.StatusText("runStripStatus"));
+                }
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
             }
         }
 

@@ -33,5 +33,22 @@ namespace I2CMonitor.Tests
                 Assert.Equal("Firmware: stand-in 1.0", firmware);
             }
         }
+
+        [Fact]
+        public void MessageFilterReadWriteChoiceKeepsOneDirection()
+        {
+            using (var filter = new messageFilter1())
+            {
+                filter.Show();
+                MonitorWindow.Find<CheckBox>(filter, "addressCheckBox").Checked = true;
+                MonitorWindow.Find<CheckBox>(filter, "readWriteCheckBox").Checked = true;
+                CheckBox read = MonitorWindow.Find<CheckBox>(filter, "readCheckBox");
+                CheckBox write = MonitorWindow.Find<CheckBox>(filter, "writeCheckBox");
+                Assert.True(read.Checked && !write.Checked);
+
+                MonitorWindow.Find<RadioButton>(filter, "readRadioButton").Checked = true;
+                Assert.True(write.Checked && !read.Checked);
+            }
+        }
     }
 }

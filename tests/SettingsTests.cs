@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using I2C_Monitor_JI_216_V1._2;
@@ -128,6 +130,24 @@ namespace I2CMonitor.Tests
                 Assert.Equal("Error!!: Incompatable File Format", said[1]);
                 Assert.Equal("20nS", ui.Get<ComboBox>("sampleCLK_ComboBox").Text);
                 Assert.Equal("Bus Voltage = 3.3V", ui.StatusText("stripStatBusVoltage"));
+
+                // A file that holds another type: refused before that type is built.
+                using (Stream file = File.Create(path)) new BinaryFormatter().Serialize(file, new NotSettings());
+                said = MonitorWindow.Answering(() => ui.Click("open_ToolStripMenuItem_Click"), ui.ChooseFile("openFileDialog1", path));
+                Assert.Equal("Error!!: Incompatable File Format", said[1]);
+                Assert.False(NotSettings.Built);
+            }
+        }
+
+        [Serializable]
+        public class NotSettings
+        {
+            public static bool Built;
+
+            [OnDeserialized]
+            void Deserialized(StreamingContext context)
+            {
+                Built = true;
             }
         }
 

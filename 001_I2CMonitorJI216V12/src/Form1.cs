@@ -566,11 +566,15 @@ namespace I2C_Monitor_JI_216_V1._2
                 if ((USBMessageCollectionBuffer.Length > MessageCollectionBufferSize) && (checkMessageCollectionbufferSize))
                 {
                     checkMessageCollectionbufferSize = false;
-                    stopButton.Enabled = false;
+                    // The controls belong to the window's thread.
+                    Invoke((MethodInvoker)delegate { stopButton.Enabled = false; });
                     uSBPort.sendCMDNoCheck("p");
-                    runStripStatus.BackColor = Color.Red;
-                    runStripStatus.Text = "Warning: Buffer Full! Capture Stopped!";
-                    stopButton.Enabled = true;
+                    BeginInvoke((MethodInvoker)delegate
+                    {
+                        runStripStatus.BackColor = Color.Red;
+                        runStripStatus.Text = "Warning: Buffer Full! Capture Stopped!";
+                        stopButton.Enabled = true;
+                    });
                     Thread.Sleep(1);
                 }
                 else
@@ -850,6 +854,10 @@ namespace I2C_Monitor_JI_216_V1._2
             }
 
             trigBufferStrLen = trigBufferStr.Length;
+            if (trigBufferStrLen == 1)  // nothing but the end mark was left
+            {
+                return "!";
+            }
 
             int trigBufferStrPos;
             int trigBufferStrNumCounter = 0;
@@ -1304,7 +1312,8 @@ namespace I2C_Monitor_JI_216_V1._2
                 addMessageToList();
                 USBMessageCollectionBuffer.Remove(0, USBMessageCollectionBuffer.Length);
                 sessionStop_BufferOverflow = true;
-                stopSession();
+                // A trigger buffer is decoded inside stopSession, once RunFlag is clear: no second stop.
+                if (RunFlag) stopSession();
                 return true;
             }
             // 1. Determine if the message has an error in it
@@ -1316,7 +1325,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 if (behaviorSaveData1.missedI2CStopButtonChecked)
                 {
                     sessionStop_MessageMissed = true;
-                    stopSession();
+                    if (RunFlag) stopSession();
                 }
 
                 return true;
@@ -2002,7 +2011,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
                         tempStr1 = mainMessagebuffer.ToString();
                         sessionStop_BufferOverflow = true;
-                        stopSession();
+                        if (RunFlag) stopSession();
                         return;
 
                     case 's':
@@ -2114,7 +2123,7 @@ namespace I2C_Monitor_JI_216_V1._2
                     default:
                         MessageBox.Show("Invalid message decode! Called by mentod: parseMessages() " + tempStr1, " Error(24)!!");
                         mainMessagebuffer.Remove(0, 1);
-                        stopSession();
+                        if (RunFlag) stopSession();
                         return;
                 }
             }
@@ -2125,7 +2134,7 @@ namespace I2C_Monitor_JI_216_V1._2
             displayDataTimer.Enabled = false;
             parseMessageRun = false;
             ConfigJI216.haltJI216(); // if already running
-            stopSession();
+            if (RunFlag) stopSession();
             ConfigJI216.haltJI216(); // if already running
             MessageBox.Show("Streaming Mode bandwidth exceeded!\r\nMessage capture terminated.", "Error!");
             return;
@@ -2976,6 +2985,7 @@ namespace I2C_Monitor_JI_216_V1._2
               
                 Stream mainReadStream = openFileDialog1.OpenFile();
                 BinaryFormatter deserializer = new BinaryFormatter();
+                deserializer.Binder = new settingsFileBinder();
 
                 try
                 {
@@ -3180,6 +3190,17 @@ namespace I2C_Monitor_JI_216_V1._2
         private void Form1_Paint(object sender, PaintEventArgs e)
         {
             Draw();
+        }
+
+        // A settings file holds a FileSaveClass and nothing else: any other type is refused
+        // before it is built.
+        private class settingsFileBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                if (typeName == typeof(FileSaveClass).FullName) return typeof(FileSaveClass);
+                throw new System.Runtime.Serialization.SerializationException(typeName);
+            }
         }
 
        

@@ -47,6 +47,11 @@ namespace I2C_Monitor_JI_216_V1._2
             }
             FTDI.FT_DEVICE_INFO_NODE[] ftdiDeviceList = new FTDI.FT_DEVICE_INFO_NODE[ftdiDeviceCount];
             ftStatus = FtdiDevice.GetDeviceList(ftdiDeviceList);
+            if (ftStatus != FTDI.FT_STATUS.FT_OK)
+            {
+                MessageBox.Show("Error! USB Error");
+                return (-1);
+            }
             string ds;
             // Slot 0 holds the number of matches and the device indices follow from slot 1, so the
             // n-th match sits at JI216_List[n].
@@ -54,6 +59,7 @@ namespace I2C_Monitor_JI_216_V1._2
             int JI216_Count = 0;
             for (int i = 0; i < ftdiDeviceCount; i++)
             {
+                if (ftdiDeviceList[i] == null) continue;   // unplugged since the count was read
                 ds = ftdiDeviceList[i].Description;
                 if (ds.Contains("JI-216"))
                 {
@@ -80,7 +86,7 @@ namespace I2C_Monitor_JI_216_V1._2
             ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[dnum + 1]].SerialNumber);                   //use last JI-216
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
-                // Flow control is set here only, right after a successful first open.
+                // Flow control is set right after each successful open.
                 setFlowControl();
                 return (0);
             }
@@ -95,6 +101,7 @@ namespace I2C_Monitor_JI_216_V1._2
             ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[dnum + 1]].SerialNumber);                   //JI-216 is Open
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
+                setFlowControl();
                 MessageBox.Show("JI-216 is Open!! 2nd Try");
                 return (0);
             }
@@ -108,6 +115,7 @@ namespace I2C_Monitor_JI_216_V1._2
             ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[dnum + 1]].SerialNumber);                   //JI-216 is Open
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
+                setFlowControl();
                 MessageBox.Show("JI-216 is Open!! 3rd Try");
                 return (0);
             }
@@ -178,25 +186,24 @@ namespace I2C_Monitor_JI_216_V1._2
                 if(numBytes > 0)
                 {
                     FtdiDevice.Read(rMsg, numBytes, ref numRead);
-                    rsp += System.Text.Encoding.Default.GetString(rMsg, 0, (int)numBytes);
+                    rsp += System.Text.Encoding.Default.GetString(rMsg, 0, (int)numRead);
 
-                    // The first non-empty chunk decides the result: it must end with "!",
-                    // otherwise the command counts as rejected even if more bytes were still on
-                    // the way.
+                    // Chunks are accumulated until the reply ends with "!"; a reply that never
+                    // does counts as rejected once the polls run out.
                     if (rsp.Length > 0)
                     {
                         if (rsp.EndsWith("!"))
                         { 
                             return;     //Response Valid - get out
                         }
-                        else
-                        {
-                            throw new System.ArgumentException("Invalid command Response! Error#(006)");
-                        }
                     }
                 }
                 
                 Thread.Sleep(2);
+            }
+            if (rsp.Length > 0)
+            {
+                throw new System.ArgumentException("Invalid command Response! Error#(006)");
             }
 
             Form1.runUSS = false;
@@ -248,7 +255,7 @@ namespace I2C_Monitor_JI_216_V1._2
             uint numBytes = 0;
             uint numRead = 0;
 
-            // Unlike sendCMDx, chunks are accumulated across polls until the text ends with "!";
+            // As in sendCMDx, chunks are accumulated across polls until the text ends with "!";
             // this waits up to 25 polls of 5 ms, about 125 ms.
             for (int kk = 0; kk < 25; kk++)
             {
@@ -257,7 +264,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 if (numBytes > 0)
                 {
                     FtdiDevice.Read(rMsg, numBytes, ref numRead);
-                    rsp += System.Text.Encoding.Default.GetString(rMsg, 0, (int)numBytes);
+                    rsp += System.Text.Encoding.Default.GetString(rMsg, 0, (int)numRead);
 
                     if (rsp.Length > 0)
                     {
@@ -350,7 +357,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
             FtdiDevice.GetRxBytesAvailable(ref numBytes); 
             FtdiDevice.Read(rMsg, numBytes, ref numRead);
-            rsp += System.Text.Encoding.Default.GetString(rMsg, 0, (int)numBytes);    
+            rsp += System.Text.Encoding.Default.GetString(rMsg, 0, (int)numRead);    
             return (rsp);
         }
         //-------------------------------------------------------------------------
@@ -445,8 +452,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 throw new System.ArgumentException("No USB Comm! Check USB Connection. Error#(008)");
             }
 
-            // buffDepth sets the receive buffer size and must be at least as large as any single
-            // chunk the device queues.
+            // buffDepth sets the receive buffer size; a larger chunk is read over several polls.
             byte[] rMsg = new byte[buffDepth];   // response from the instrument
             string rsp = "";
             uint numBytes = 0;
@@ -464,7 +470,7 @@ namespace I2C_Monitor_JI_216_V1._2
                     FtdiDevice.Read(rMsg, numBytes, ref numRead);
                     // Only the newest chunk is tested for the trailing "!", while tempBuffer holds
                     // the whole reply.
-                    rsp =  System.Text.Encoding.Default.GetString(rMsg, 0, (int)numBytes);
+                    rsp =  System.Text.Encoding.Default.GetString(rMsg, 0, (int)numRead);
                     tempBuffer.Append(rsp);
 
                     if (rsp.Length > 0)

@@ -199,7 +199,8 @@ namespace I2C_Monitor_JI_216_V1._2
          */
         private void readCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (addressCheckBox.Checked && readWriteCheckBox.Checked)
+            // Only the box the radio choice picks is held checked (the Write radio picks Read).
+            if (addressCheckBox.Checked && readWriteCheckBox.Checked && !readRadioButton.Checked)
             {
                 readCheckBox.Checked = true;
             }
@@ -211,7 +212,7 @@ namespace I2C_Monitor_JI_216_V1._2
          */
         private void writeCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (addressCheckBox.Checked && readWriteCheckBox.Checked)
+            if (addressCheckBox.Checked && readWriteCheckBox.Checked && readRadioButton.Checked)
             {
                 writeCheckBox.Checked = true;
             }

@@ -165,7 +165,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
         private void D1D0EnableMess1CheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            if (D1D0EnableMess1CheckBox.Checked)
+            if (D1D0EnableMess1CheckBox.Checked && messTrig1CheckBox.Checked)
                 enableMess1D1D0Items();
             else
                 disableMess1D1D0Items();
@@ -460,7 +460,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
         private void busEvent_Check()
         {
-            if (busEventCheckBox.Checked)
+            if (busEventCheckBox.Checked && genTrigCheckBox.Checked)
             {
                 busEventStartCheckBox.Enabled = true;
                 busEventStopCheckBox.Enabled = true;
@@ -488,7 +488,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
         private void D1D0_Check()
         {
-            if (D1D0GTrigcheckBox.Checked)
+            if (D1D0GTrigcheckBox.Checked && genTrigCheckBox.Checked)
             {
                 D1GTrigLable.Enabled = true;
                 D0GTrigLable.Enabled = true;
