@@ -62,6 +62,7 @@ namespace I2C_Monitor_JI_216_V1._2
             Boolean usbFound = false;
             for (UInt32 i = 0; i < ftdiDeviceCount; i++)
             {
+                if (ftdiDeviceList[i] == null) continue;   // unplugged since the count was read
                 currentDevice = ftdiDeviceList[i].Description.ToString();
                 // The match is a substring of the device description, so any description that
                 // contains this text is accepted.
@@ -139,28 +140,27 @@ namespace I2C_Monitor_JI_216_V1._2
                 throw new System.ArgumentException("No USB Comm! Check USB Connection. Error#(005)");
             }
 
-            // The wait is 25 polls of 2 ms, about 50 ms plus call time. The first poll that
-            // returns data decides the result: it must end in '!' or the command is reported
-            // invalid.
+            // The wait is 25 polls of 2 ms, about 50 ms plus call time. Reads accumulate until
+            // the text ends in '!'; text that never does is reported invalid once the polls run out.
             for (int i = 0; i < 25; i++)
             {
                 ftStatus = FtdiDevice.GetRxBytesAvailable(ref x);
                 if (x > 0)
                 {
                     ftStatus = FtdiDevice.Read(response, x, ref y);
-                    dataIN += System.Text.Encoding.Default.GetString(response, 0, (int)x);
+                    dataIN += System.Text.Encoding.Default.GetString(response, 0, (int)y);
                     if (dataIN.Length > 0)
                     {
                         if (dataIN.EndsWith("!"))
                         {
                             return; 
                         }
-                        else
-                            throw new System.ArgumentException("Invalid command Response! Error#(006)");
                     }
                 }
                 Thread.Sleep(2);
             }
+            if (dataIN.Length > 0)
+                throw new System.ArgumentException("Invalid command Response! Error#(006)");
             Form1.runUSS = false;
             Form1.getDataUSB_Thread_Enable = false;
             throw new System.ArgumentException("No USB Response! Check USB Connection. Error#(007)");
@@ -209,7 +209,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 if (x > 0)
                 {
                     ftStatus = FtdiDevice.Read(response, x, ref y);
-                    dataIN += System.Text.Encoding.Default.GetString(response, 0, (int)x);
+                    dataIN += System.Text.Encoding.Default.GetString(response, 0, (int)y);
                     if (dataIN.Length > 0)
                     {
                         if (dataIN.EndsWith("!"))
@@ -292,7 +292,7 @@ namespace I2C_Monitor_JI_216_V1._2
             ftStatus = FtdiDevice.GetRxBytesAvailable(ref x);
             ftStatus = FtdiDevice.Read(response, x, ref y);
 
-            dataIN += System.Text.Encoding.Default.GetString(response, 0, (int)x);
+            dataIN += System.Text.Encoding.Default.GetString(response, 0, (int)y);
             return dataIN;
         }
 
@@ -360,7 +360,8 @@ namespace I2C_Monitor_JI_216_V1._2
             UInt32 x = 0;
             int xx = 0;
             UInt32 y = 0;
-            // buffDepth sets the size in bytes of the buffer each read lands in.
+            // buffDepth sets the size in bytes of the buffer each read lands in; a larger chunk is
+            // read over several polls.
             Byte[] response = new Byte[buffDepth];
             String dataIN = "";
 
@@ -386,7 +387,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 if (x > 0)
                 {
                     ftStatus = FtdiDevice.Read(response, x, ref y);
-                    dataIN = System.Text.Encoding.Default.GetString(response, 0, (int)x);
+                    dataIN = System.Text.Encoding.Default.GetString(response, 0, (int)y);
                     tempBuffer.Append(dataIN);
                     if (dataIN.Length > 0)
                     {

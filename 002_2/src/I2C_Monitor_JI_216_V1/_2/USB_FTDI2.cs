@@ -61,7 +61,11 @@ namespace I2C_Monitor_JI_216_V1._2
             // between, the list can disagree with it.
             FTDI.FT_DEVICE_INFO_NODE[] ftdiDeviceList = new FTDI.FT_DEVICE_INFO_NODE[ftdiDeviceCount];
             ftStatus = FtdiDevice.GetDeviceList(ftdiDeviceList);
-
+            if (ftStatus != FTDI.FT_STATUS.FT_OK)
+            {
+                MessageBox.Show("Error! USB Error");
+                return -1;
+            }
 
             string mybuff;
             // Slot 0 holds the match count and slots 1..n hold list indexes, so at most 99 matches
@@ -70,7 +74,7 @@ namespace I2C_Monitor_JI_216_V1._2
             int findCount = (int) 0;
             for (int x = 0; x < (int)ftdiDeviceCount; x++)
             {
-
+                if (ftdiDeviceList[x] == null) continue;   // unplugged since the count was read
                 mybuff = ftdiDeviceList[x].Description;
                
                 // Matching is on the "JI-300" substring of the description, case-sensitive.
