@@ -15,11 +15,8 @@ namespace I2CMonitor.Tests
         static MonitorWindow TriggerCapture(string sampleClock = "20nS")
         {
             var ui = new MonitorWindow(Traffic, MonitorWindow.Timing(2048));
-            ui.TraceMode(trigger: true);
             ui.Get<ComboBox>("sampleCLK_ComboBox").SelectedItem = sampleClock;
-            Form1.triggerMenuSaveData1.messTrig1CheckBoxChecked = true;
-            ui.Open();
-            ui.Capture();
+            ui.TriggerCapture();
             return ui;
         }
 

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -65,22 +64,13 @@ namespace I2CMonitor.Tests
             }
         }
 
-        // Run in Trigger mode (a message trigger set) until the buffer is decoded; what was said.
-        static List<string> TriggerCapture(MonitorWindow ui)
-        {
-            ui.TraceMode(trigger: true);
-            Form1.triggerMenuSaveData1.messTrig1CheckBoxChecked = true;
-            ui.Open();
-            return MonitorWindow.Answering(() => ui.Capture());
-        }
-
         [Fact]
         public void TriggerBufferIsCutToWholeMessages()
         {
             // The download starts inside one message and ends inside another.
             using (var ui = new MonitorWindow("#69kp00123s000000101#a1k#55np00045s00000010"))
             {
-                Assert.Equal(new string[0], TriggerCapture(ui));
+                Assert.Equal(new string[0], ui.TriggerCapture());
                 Assert.Equal(new[] { "1", "0 00:00:01.01", "R", "50", "55 ", "U", "x", "6.9", "OK" }, ui.Cells(0));
                 Assert.Null(ui.Row(1).Cells[0].Value);
                 Assert.Equal("Status: Done", ui.StatusText("runStripStatus"));
@@ -88,7 +78,7 @@ namespace I2CMonitor.Tests
             // Nothing but digits before the end mark: nothing to decode.
             using (var ui = new MonitorWindow("12345"))
             {
-                Assert.Equal(new string[0], TriggerCapture(ui));
+                Assert.Equal(new string[0], ui.TriggerCapture());
                 Assert.Null(ui.Row(0).Cells[0].Value);
                 Assert.Equal("Status: Done", ui.StatusText("runStripStatus"));
             }
@@ -100,13 +90,13 @@ namespace I2CMonitor.Tests
             using (var ui = new MonitorWindow("s000000300#a0k#48kp00020x"))
             {
                 Form1.behaviorSaveData1.missedI2CStopButtonChecked = true;
-                Assert.Equal(new string[0], TriggerCapture(ui));
+                Assert.Equal(new string[0], ui.TriggerCapture());
                 Assert.Equal(Color.Magenta, ui.Row(1).DefaultCellStyle.BackColor);
                 Assert.Equal("I2C Event Missed!! Session Stopped", ui.StatusText("runStripStatus"));
             }
             using (var ui = new MonitorWindow("s000000400#a0k#48kp00020~"))
             {
-                Assert.Equal(new[] { "Streaming Mode bandwidth exceeded!\r\nMessage capture terminated." }, TriggerCapture(ui));
+                Assert.Equal(new[] { "Streaming Mode bandwidth exceeded!\r\nMessage capture terminated." }, ui.TriggerCapture());
                 Assert.True(ui.Get<Button>("runButton").Enabled);
             }
         }

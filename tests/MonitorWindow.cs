@@ -96,6 +96,16 @@ namespace I2CMonitor.Tests
             }
         }
 
+        // Run in Trigger mode with a message trigger set, until the buffer is decoded; returns
+        // what each message box said.
+        public List<string> TriggerCapture()
+        {
+            TraceMode(trigger: true);
+            Form1.triggerMenuSaveData1.messTrig1CheckBoxChecked = true;
+            Open();
+            return Answering(Capture);
+        }
+
         // Timing samples with the trigger mark at the given sample, a start (SDA low) after it.
         public static string Timing(int trigger)
         {
