@@ -25,6 +25,11 @@ namespace FTD2XX_NET
             FT_INVALID_PARAMETER
         }
 
+        public class FT_FLOW_CONTROL
+        {
+            public const ushort FT_FLOW_RTS_CTS = 0x0100;
+        }
+
         public class FT_DEVICE_INFO_NODE
         {
             public string Description;

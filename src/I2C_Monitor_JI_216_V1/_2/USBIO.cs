@@ -14,7 +14,7 @@ namespace I2C_Monitor_JI_216_V1._2
     {
         private FTDI FtdiDevice = new FTDI();
         private uint ftdiDeviceCount = 0;
-        private FTDI.FT_STATUS ftStatus = new FTDI.FT_STATUS();
+        private FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
 
         /// <summary>
         /// In Demo_Mode nothing was opened, so there is nothing to close.
@@ -125,7 +125,7 @@ namespace I2C_Monitor_JI_216_V1._2
         //----------------------------------------------------------------------
         public void setFlowControl()
         {
-            ftStatus = FtdiDevice.SetFlowControl(0x0100, (byte)0xFF, (byte)0xFE);           //turn on flow contol
+            ftStatus = FtdiDevice.SetFlowControl(FTDI.FT_FLOW_CONTROL.FT_FLOW_RTS_CTS, 0xFF, 0xFE);           //turn on flow contol
             if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
                 MessageBox.Show("FTDI: Flow Control Setting Error");
@@ -163,7 +163,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
             ftStatus = FtdiDevice.Write(sCmd, sCmd.Length, ref num);    //write device w/ timeout
 
-            if (ftStatus != 0)
+            if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
                 // Clearing these flags stops the acquisition loops that depend on the link before
                 // the error is raised.
@@ -243,7 +243,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
             ftStatus = FtdiDevice.Write(sCmd, sCmd.Length, ref num);    //write device w/ timeout
 
-            if (ftStatus != 0)
+            if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
                 Form1.runUSS = false;
                 Form1.getDataUSB_Thread_Enable = false;
@@ -318,7 +318,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
             ftStatus = FtdiDevice.Write(sCmd, sCmd.Length, ref num);    //write device w/ timeout
 
-            if (ftStatus != 0)
+            if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
                 Form1.runUSS = false;
                 Form1.getDataUSB_Thread_Enable = false;
@@ -397,7 +397,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 // The count is refreshed after each read because data may keep arriving while the
                 // flush runs.
                 ftStatus = FtdiDevice.GetRxBytesAvailable(ref numBytes);
-                if (ftStatus != 0)
+                if (ftStatus != FTDI.FT_STATUS.FT_OK)
                 {
                     Form1.runUSS = false;
                     Form1.getDataUSB_Thread_Enable = false;
@@ -445,7 +445,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
             ftStatus = FtdiDevice.Write(sCmd, sCmd.Length, ref num);    //write device w/ timeout
 
-            if (ftStatus != 0)
+            if (ftStatus != FTDI.FT_STATUS.FT_OK)
             {
                 Form1.runUSS = false;
                 Form1.getDataUSB_Thread_Enable = false;
