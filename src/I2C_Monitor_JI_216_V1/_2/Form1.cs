@@ -735,15 +735,11 @@ namespace I2C_Monitor_JI_216_V1._2
             {
                 if (sessionStop_DuringTrigger)
                 {
-                    string tempArrayString = testData.testTimingData2;
-                    char[] tempArrayLocal = tempArrayString.ToCharArray();
-                    drawWaveForms(tempArrayLocal);
+                    drawWaveForms(testData.testTimingData2.ToCharArray());
                 }
                 else
                 {
-                    string tempArrayString = testData.testTimingData1;
-                    char[] tempArrayLocal = tempArrayString.ToCharArray();
-                    drawWaveForms(tempArrayLocal);
+                    drawWaveForms(testData.testTimingData1.ToCharArray());
                 }
             }
             else
@@ -765,8 +761,7 @@ namespace I2C_Monitor_JI_216_V1._2
                     {
                         tempArrayString = tempArrayString.Substring(8, tempArrayString.Length - 8);
                     }
-                    char[] tempArrayLocal = tempArrayString.ToCharArray();
-                    drawWaveForms(tempArrayLocal);
+                    drawWaveForms(tempArrayString.ToCharArray());
                 }
             }
             if (sessionStop_General)
@@ -775,8 +770,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 runStripStatus.Text = "Status: Session Stopped!";
             }
 
-            DateTime d1 = DateTime.Now;
-            captureTimeText.Text = d1.ToString();
+            captureTimeText.Text = DateTime.Now.ToString();
             sampleCLKTest.Text = sampleCLK_ComboBox.Text;
             timeDivValue.Text = timeDivText;
 
@@ -990,15 +984,7 @@ namespace I2C_Monitor_JI_216_V1._2
             {
                 firstTime = false;
 
-                float temp1;
-                float temp2;
-                float temp3;
-                float temp4;
-                m_chart.return_Zoom(out temp1, out temp2, out temp3, out temp4);
-                zoomLeft = temp1;
-                zoomTop = temp2;
-                zoomWidth = temp3;
-                zoomHeight = temp4;
+                m_chart.return_Zoom(out zoomLeft, out zoomTop, out zoomWidth, out zoomHeight);
             }
 
             m_chart.zoomMemory(zoomLeft, zoomTop, zoomWidth, zoomHeight);
@@ -1251,8 +1237,7 @@ namespace I2C_Monitor_JI_216_V1._2
             {
                 return false;
             }
-            uint decTime;
-            decTime = convertStringToDecimal(str1);
+            convertStringToDecimal(str1);
 
             messData1.time = str1.Substring(0, 1) + " " + str1.Substring(1, 2) + ":" + str1.Substring(3, 2) + ":" + str1.Substring(5, 2) + "." + str1.Substring(7, 2);
             return true;
@@ -1265,7 +1250,6 @@ namespace I2C_Monitor_JI_216_V1._2
                 return false;
             }
             byte tempByte;
-            string tempString;
 
             tempByte = (byte)convertStringToHex(str1);
 
@@ -1279,8 +1263,7 @@ namespace I2C_Monitor_JI_216_V1._2
             }
             tempByte = (byte)(tempByte >> 1);
 
-            tempString = String.Format("{0:X1}", tempByte);
-            messData1.address = tempString;
+            messData1.address = String.Format("{0:X1}", tempByte);
 
             return true;
         }
@@ -1363,7 +1346,6 @@ namespace I2C_Monitor_JI_216_V1._2
                 }
                 else
                 {
-                    string tempMessStr2 = messStr.Substring(0, 1);
                     MessageBox.Show("Syntex Error(#12E1) " + messStr + " : printI2CMessage() method");
                     return false;
                 }
@@ -1626,10 +1608,9 @@ namespace I2C_Monitor_JI_216_V1._2
             {
                 return false;
             }
-            int strLen = str1.Length;
             int msgEndDataLoc;
             char tempChar;
-            int tempInt, startStringIndex;
+            int startStringIndex;
             msgEndDataLoc = str1.LastIndexOf("#");
 
             // Parse out Address 
@@ -1639,8 +1620,6 @@ namespace I2C_Monitor_JI_216_V1._2
             string tempString = str1.Substring(startStringIndex + 1, 2); // Address always 2-digit Hex#
 
             parseAddressDirection(tempString);
-
-            strLen = str1.Length;
 
             startStringIndex++;
 
@@ -1723,8 +1702,6 @@ namespace I2C_Monitor_JI_216_V1._2
         // not get confused about trigger & % tokens used for data
         private bool locateTriggerAndErrorToken(string str1)
         {
-            int strLen = str1.Length;
-
             if (str1.Contains("%"))
             {
                 // indicate status error
@@ -1930,10 +1907,7 @@ namespace I2C_Monitor_JI_216_V1._2
         private char hexStr_to_ASCIIChar(string hexStr)
         {
             byte value = byte.Parse(hexStr, System.Globalization.NumberStyles.HexNumber);
-            int tempInt;
-            tempInt = System.Convert.ToInt32(value.ToString());
-            char retChar = System.Convert.ToChar(tempInt);
-            return retChar;
+            return System.Convert.ToChar(value);
         }
         private void parseMessages(string str2)
         {
@@ -1976,7 +1950,6 @@ namespace I2C_Monitor_JI_216_V1._2
                 switch (tempCh)
                 {
                     case '!':    //error message token>> String "! ess1234567p123..."
-                        endTok_Contains = tempStr1.Contains("!");
                         messLimit = tempStr1.IndexOf("!");
                         printI2CMessage(tempStr1.Substring(0, (messLimit + 1)), 0);
                         mainMessagebuffer.Remove(0, (messLimit + 1));
@@ -2505,24 +2478,24 @@ namespace I2C_Monitor_JI_216_V1._2
             m_chart.YLabel = "SDA, SCL Channels ";
             getTriggerPosition(logicArray);
             // add outline study
-            User.Chart.Study line_study_scrollable = m_chart.AddStudy(outline_GraphData((float)samplePeriod_Global, receiveArrayLnG, 0, triggerCountG, 8));
+            User.Chart.Study line_study_scrollable = m_chart.AddStudy(outline_GraphData(samplePeriod_Global, receiveArrayLnG, 0, triggerCountG, 8));
             
             // from color
             line_study_scrollable.StudyPen = new Pen(Color.Transparent);
 
             //   add study to scrollable	
-            User.Chart.Study sDA_study_scrollable = m_chart.AddStudy(sDA_GraphData((float)samplePeriod_Global, logicArray, 3, triggerCountG));
+            User.Chart.Study sDA_study_scrollable = m_chart.AddStudy(sDA_GraphData(samplePeriod_Global, logicArray, 3, triggerCountG));
             sDA_study_scrollable.StudyPen = new Pen(Color.Green, 1.0f);
-            User.Chart.Study sCL_study_scrollable = m_chart.AddStudy(sCL_GraphData((float)samplePeriod_Global, logicArray, 1, triggerCountG));
+            User.Chart.Study sCL_study_scrollable = m_chart.AddStudy(sCL_GraphData(samplePeriod_Global, logicArray, 1, triggerCountG));
             sCL_study_scrollable.StudyPen = new Pen(Color.Red, 1.0f);
-            User.Chart.Study d0_study_scrollable = m_chart.AddStudy(d0_GraphData((float)samplePeriod_Global, logicArray, 5, triggerCountG));
+            User.Chart.Study d0_study_scrollable = m_chart.AddStudy(d0_GraphData(samplePeriod_Global, logicArray, 5, triggerCountG));
             d0_study_scrollable.StudyPen = new Pen(Color.Blue, 1.0f);
-            User.Chart.Study d1_study_scrollable = m_chart.AddStudy(d1_GraphData((float)samplePeriod_Global, logicArray, 7, triggerCountG));
+            User.Chart.Study d1_study_scrollable = m_chart.AddStudy(d1_GraphData(samplePeriod_Global, logicArray, 7, triggerCountG));
             d1_study_scrollable.StudyPen = new Pen(Color.Purple, 1.0f);
   
             if (triggerMark)
             {
-                User.Chart.Study trigger_study_scrollable = m_chart.AddStudy(trigger_GraphData((float)samplePeriod_Global, 0, 8));
+                User.Chart.Study trigger_study_scrollable = m_chart.AddStudy(trigger_GraphData(samplePeriod_Global, 0, 8));
                 trigger_study_scrollable.StudyPen = new Pen(Color.SteelBlue, 1.0f);
                 trigger_study_scrollable.StudyPen.DashStyle = DashStyle.Dash;
             }
@@ -2545,11 +2518,11 @@ namespace I2C_Monitor_JI_216_V1._2
             // The points that make up the graph data.
             ArrayList points = new ArrayList();
             
-            float minHoldTime = -trigger_Count * samplePeriod; ;
+            float minHoldTime = -trigger_Count * samplePeriod;
             float maxHoldTime = (sampleCount - trigger_Count) * samplePeriod;
             
-            points.Add(new PointF(minHoldTime, (float)offset_Amp));
-            points.Add(new PointF(maxHoldTime, (float)(Height + offset_Amp)));
+            points.Add(new PointF(minHoldTime, offset_Amp));
+            points.Add(new PointF(maxHoldTime, Height + offset_Amp));
             
             // Copy the points into an array and return it.
             PointF[] results = new PointF[points.Count];
@@ -2562,8 +2535,8 @@ namespace I2C_Monitor_JI_216_V1._2
             // The points that make up the graph data.
             ArrayList points = new ArrayList();
             
-            points.Add(new PointF(0, (float)offset_Amp));
-            points.Add(new PointF(0, (float)(markHeight + offset_Amp)));
+            points.Add(new PointF(0, offset_Amp));
+            points.Add(new PointF(0, markHeight + offset_Amp));
 
             // Copy the points into an array and return it.
             PointF[] results = new PointF[points.Count];
@@ -2808,15 +2781,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 m_chart.Reset();
                 m_chart.Zoom(-10);
                 Draw();
-                float temp1;
-                float temp2;
-                float temp3;
-                float temp4;
-                m_chart.return_Zoom(out temp1, out temp2, out temp3, out temp4);
-                zoomLeft = temp1;
-                zoomTop = temp2;
-                zoomWidth = temp3;
-                zoomHeight = temp4;
+                m_chart.return_Zoom(out zoomLeft, out zoomTop, out zoomWidth, out zoomHeight);
         }
 
         private void buttonZoomIn_Click_1(object sender, EventArgs e)
@@ -2826,15 +2791,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
                 Draw();
 
-                float temp1;
-                float temp2;
-                float temp3;
-                float temp4;
-                m_chart.return_Zoom(out temp1, out temp2, out temp3, out temp4);
-                zoomLeft = temp1;
-                zoomTop = temp2;
-                zoomWidth = temp3;
-                zoomHeight = temp4;
+                m_chart.return_Zoom(out zoomLeft, out zoomTop, out zoomWidth, out zoomHeight);
         }
 
         private void buttonZoomOut_Click_1(object sender, EventArgs e)
@@ -2843,15 +2800,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 m_chart.Zoom(-50);
 
                 Draw();
-                float temp1;
-                float temp2;
-                float temp3;
-                float temp4;
-                m_chart.return_Zoom(out temp1, out temp2, out temp3, out temp4);
-                zoomLeft = temp1;
-                zoomTop = temp2;
-                zoomWidth = temp3;
-                zoomHeight = temp4;
+                m_chart.return_Zoom(out zoomLeft, out zoomTop, out zoomWidth, out zoomHeight);
         }
 
         private void buttonScrollLeft_Click_1(object sender, EventArgs e)
@@ -2861,15 +2810,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 Draw();
                 m_chart.Zoom(0);
 
-                float temp1;
-                float temp2;
-                float temp3;
-                float temp4;
-                m_chart.return_Zoom(out temp1, out temp2, out temp3, out temp4);
-                zoomLeft = temp1;
-                zoomTop = temp2;
-                zoomWidth = temp3;
-                zoomHeight = temp4;
+                m_chart.return_Zoom(out zoomLeft, out zoomTop, out zoomWidth, out zoomHeight);
         }
 
         private void buttonScrollRight_Click_1(object sender, EventArgs e)
@@ -2880,15 +2821,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 Draw();
                 m_chart.Zoom(0);
 
-                float temp1;
-                float temp2;
-                float temp3;
-                float temp4;
-                m_chart.return_Zoom(out temp1, out temp2, out temp3, out temp4);
-                zoomLeft = temp1;
-                zoomTop = temp2;
-                zoomWidth = temp3;
-                zoomHeight = temp4;
+                m_chart.return_Zoom(out zoomLeft, out zoomTop, out zoomWidth, out zoomHeight);
         }
 
 

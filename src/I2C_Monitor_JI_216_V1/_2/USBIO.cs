@@ -381,8 +381,6 @@ namespace I2C_Monitor_JI_216_V1._2
         private void flushUSBBufferX()
         {
             byte[] rMsg = new byte[8192];   // response from the instrument
-           // ReSharper disable once NotAccessedVariable
-            string rsp = "";
             uint numBytes = 0;
             uint numRead = 0;
 
@@ -390,7 +388,6 @@ namespace I2C_Monitor_JI_216_V1._2
             // replies cannot be taken as the answer to the next command.
             FtdiDevice.GetRxBytesAvailable(ref numBytes);
 
-            //ReSharper disable once RedundantAssignment
             while (numBytes > 0)                                 //flush buffer
             {
                 FtdiDevice.Read(rMsg, numBytes, ref numRead);
@@ -403,9 +400,6 @@ namespace I2C_Monitor_JI_216_V1._2
                     Form1.getDataUSB_Thread_Enable = false;
                     throw new System.ArgumentException("No USB Comm! Check USB Connection. Error: flushUSBBufferX()");
                 }
-                // ReSharper disable once RedundantAssignment
-                // ReSharper disable once NotAccessedVariable
-                rsp = System.Text.Encoding.Default.GetString(rMsg, 0, (int)numRead);
             }
             return;
         }
@@ -456,7 +450,6 @@ namespace I2C_Monitor_JI_216_V1._2
             byte[] rMsg = new byte[buffDepth];   // response from the instrument
             string rsp = "";
             uint numBytes = 0;
-            int stachk = 0;
             uint numRead = 0;
 
             // Allows up to 75 polls with a 20 ms sleep, about 1.5 s, for longer replies.
@@ -464,7 +457,6 @@ namespace I2C_Monitor_JI_216_V1._2
             {
 
                 FtdiDevice.GetRxBytesAvailable(ref numBytes);
-                stachk += (int)numBytes;
                 if (numBytes > 0)
                 {
                     FtdiDevice.Read(rMsg, numBytes, ref numRead);

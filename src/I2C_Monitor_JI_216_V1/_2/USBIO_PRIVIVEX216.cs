@@ -63,7 +63,7 @@ namespace I2C_Monitor_JI_216_V1._2
             for (UInt32 i = 0; i < ftdiDeviceCount; i++)
             {
                 if (ftdiDeviceList[i] == null) continue;   // unplugged since the count was read
-                currentDevice = ftdiDeviceList[i].Description.ToString();
+                currentDevice = ftdiDeviceList[i].Description;
                 // The match is a substring of the device description, so any description that
                 // contains this text is accepted.
                 if (currentDevice.Contains("PRIVIVEX-216"))
@@ -330,7 +330,6 @@ namespace I2C_Monitor_JI_216_V1._2
                 }
 
                 ftStatusx = FtdiDevice.Read(response, x, ref y);
-                String dataIN = System.Text.Encoding.Default.GetString(response, 0, (int)y);
             }
         }
 
@@ -358,7 +357,6 @@ namespace I2C_Monitor_JI_216_V1._2
         {
             Byte[] cmdBlock;
             UInt32 x = 0;
-            int xx = 0;
             UInt32 y = 0;
             // buffDepth sets the size in bytes of the buffer each read lands in; a larger chunk is
             // read over several polls.
@@ -383,7 +381,6 @@ namespace I2C_Monitor_JI_216_V1._2
             for (int i = 0; i < 75; i++)
             {
                 ftStatus = FtdiDevice.GetRxBytesAvailable(ref x);
-                xx += (int)x;
                 if (x > 0)
                 {
                     ftStatus = FtdiDevice.Read(response, x, ref y);

@@ -71,8 +71,8 @@ namespace I2C_Monitor_JI_216_V1._2
             // Slot 0 holds the match count and slots 1..n hold list indexes, so at most 99 matches
             // fit.
             int[] deviceID = new int[100];
-            int findCount = (int) 0;
-            for (int x = 0; x < (int)ftdiDeviceCount; x++)
+            int findCount = 0;
+            for (int x = 0; x < ftdiDeviceCount; x++)
             {
                 if (ftdiDeviceList[x] == null) continue;   // unplugged since the count was read
                 mybuff = ftdiDeviceList[x].Description;
@@ -97,8 +97,7 @@ namespace I2C_Monitor_JI_216_V1._2
 
             // Tries start with the last match and walk backwards, so with three matches at indexes
             // 2, 5 and 7 the order is 7, 5, 2.
-            int ttt;
-            ttt = loop - 1;
+            int ttt = loop - 1;
             ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[deviceID[ttt + 1]].SerialNumber);
 
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
