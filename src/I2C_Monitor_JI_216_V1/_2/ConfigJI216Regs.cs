@@ -137,49 +137,49 @@ namespace I2C_Monitor_JI_216_V1._2
 			string addres2_int_str = string.Format("{0:x2}", addres2_int);
 
 			//"q" register
-			int trigConfigD1Dot0D = 0;
+			int trigConfigD1D0 = 0;
 			// The upper nibble holds the "1" levels and the lower nibble the "X" (don't care)
 			// flags. D1/D0 for message 2 sit above those for message 1. A choice that is neither
 			// "1" nor "X" leaves both bits clear.
 			if (Form1.triggerMenuSaveData1.D1Mess2ListBoxText.Contains("1"))
 			{
-				trigConfigD1Dot0D += 128;
+				trigConfigD1D0 += 128;
 			}
 			else if (Form1.triggerMenuSaveData1.D1Mess2ListBoxText.Contains("X"))
 			{
-				trigConfigD1Dot0D += 8;
+				trigConfigD1D0 += 8;
 			}
 
 			if (Form1.triggerMenuSaveData1.D0Mess2ListBoxText.Contains("1"))
 			{
-				trigConfigD1Dot0D += 64;
+				trigConfigD1D0 += 64;
 			}
 			else if (Form1.triggerMenuSaveData1.D0Mess2ListBoxText.Contains("X"))
 			{
-				trigConfigD1Dot0D += 4;
+				trigConfigD1D0 += 4;
 			}
 
 			if (Form1.triggerMenuSaveData1.D1Mess1ListBoxText.Contains("1"))
 			{
-				trigConfigD1Dot0D += 32;
+				trigConfigD1D0 += 32;
 			}
 			else if (Form1.triggerMenuSaveData1.D1Mess1ListBoxText.Contains("X"))
 			{
-				trigConfigD1Dot0D += 2;
+				trigConfigD1D0 += 2;
 			}
 
 			if (Form1.triggerMenuSaveData1.D0Mess1ListBoxText.Contains("1"))
 			{
-				trigConfigD1Dot0D += 16;
+				trigConfigD1D0 += 16;
 			}
 			else if (Form1.triggerMenuSaveData1.D0Mess1ListBoxText.Contains("X"))
 			{
-				trigConfigD1Dot0D += 1;
+				trigConfigD1D0 += 1;
 			}
 
-			string trigConfigD1Dot0D_str = string.Format("{0:x2}", trigConfigD1Dot0D);
+			string trigConfigD1D0_str = string.Format("{0:x2}", trigConfigD1D0);
 
-			Form1.uSBPort.sendCMD("q" + trigConfigD1Dot0D_str);
+			Form1.uSBPort.sendCMD("q" + trigConfigD1D0_str);
 
 			//"r" register
 			int trigConfigGTrigRegBits = 0;
@@ -259,47 +259,47 @@ namespace I2C_Monitor_JI_216_V1._2
 		}
 		public void configTrigPart3()
 		{
-			int busVPullUpsReg = 0;
+			int bncConfigReg = 0;
 
-			if (Form1.triggerMenuSaveData1.BNCpWidth1RadioButtonChecked) busVPullUpsReg += 128;
+			if (Form1.triggerMenuSaveData1.BNCpWidth1RadioButtonChecked) bncConfigReg += 128;
 
 			// The output enable bit needs both global BNC flags set.
-			if (Form1.BNCoutputCheckBox_Global && Form1.BNCoutputEnabledCheckBox_Global) busVPullUpsReg += 32;
+			if (Form1.BNCoutputCheckBox_Global && Form1.BNCoutputEnabledCheckBox_Global) bncConfigReg += 32;
 
-			if (Form1.triggerMenuSaveData1.BNCpPolarityNegitiveRadioButtonChecked) busVPullUpsReg += 16;
+			if (Form1.triggerMenuSaveData1.BNCpPolarityNegitiveRadioButtonChecked) bncConfigReg += 16;
 
-			if (Form1.triggerMenuSaveData1.BNCtrigOEachRadioButtonChecked) busVPullUpsReg += 2;
+			if (Form1.triggerMenuSaveData1.BNCtrigOEachRadioButtonChecked) bncConfigReg += 2;
 
-			string busVPullUpsReg_str = string.Format("{0:x2}", busVPullUpsReg);
+			string bncConfigReg_str = string.Format("{0:x2}", bncConfigReg);
 
-			Form1.uSBPort.sendCMD("y" + busVPullUpsReg_str);
+			Form1.uSBPort.sendCMD("y" + bncConfigReg_str);
 		}	
 		public void generalConfigRegMethod()
 		{
 			//"m" register
-			int busVPullUpsReg = 0;
+			int generalConfigReg = 0;
 
 			// If no filter button is checked, the register stays 0, the same as "None".
 			if (Form1.generalSetupSaveData1.buttonNoneChecked)
 			{
-				busVPullUpsReg += 0;
+				generalConfigReg += 0;
 			}
 			else if (Form1.generalSetupSaveData1.button40nSChecked)
 			{
-				busVPullUpsReg += 4;
+				generalConfigReg += 4;
 			}
 			else if (Form1.generalSetupSaveData1.button80nSChecked)
 			{
-				busVPullUpsReg += 8;
+				generalConfigReg += 8;
 			}
 			else if (Form1.generalSetupSaveData1.button160nSChecked)
 			{
-				busVPullUpsReg += 12;
+				generalConfigReg += 12;
 			}
 
-			string busVPullUpsReg_str = string.Format("{0:x2}", busVPullUpsReg);
+			string generalConfigReg_str = string.Format("{0:x2}", generalConfigReg);
 
-			Form1.uSBPort.sendCMD("m" + busVPullUpsReg_str);
+			Form1.uSBPort.sendCMD("m" + generalConfigReg_str);
 		}
 		public void timingConfigReg()
 		{

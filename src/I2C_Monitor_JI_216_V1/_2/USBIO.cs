@@ -52,7 +52,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 MessageBox.Show("Error! USB Error");
                 return (-1);
             }
-            string ds;
+            string description;
             // Slot 0 holds the number of matches and the device indices follow from slot 1, so the
             // n-th match sits at JI216_List[n].
             int[] JI216_List = new int[100];
@@ -60,8 +60,8 @@ namespace I2C_Monitor_JI_216_V1._2
             for (int i = 0; i < ftdiDeviceCount; i++)
             {
                 if (ftdiDeviceList[i] == null) continue;   // unplugged since the count was read
-                ds = ftdiDeviceList[i].Description;
-                if (ds.Contains("JI-216"))
+                description = ftdiDeviceList[i].Description;
+                if (description.Contains("JI-216"))
                 {
                     // Store at count+1 before incrementing so slot 0 is never overwritten by an
                     // index.
@@ -78,41 +78,42 @@ namespace I2C_Monitor_JI_216_V1._2
             }
 
 
-            // dnum is zero-based over the matches, so dnum + 1 maps it back to the one-based slot
-            // in JI216_List.
-            int dnum = device_count - 1;
+            // matchIndex is zero-based over the matches, so matchIndex + 1 maps it back to the
+            // one-based slot in JI216_List.
+            int matchIndex = device_count - 1;
             // The device list is walked back to front, starting with the last matching adapter; up
             // to three matches are tried before giving up.
-            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[dnum + 1]].SerialNumber);                   //use last JI-216
+            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[matchIndex + 1]].SerialNumber);                   //use last JI-216
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
                 // Flow control is set right after each successful open.
                 setFlowControl();
                 return (0);
             }
-            // Step back to the previous match; a negative dnum means every match has been tried.
-            dnum--;
-            if (dnum < 0)
+            // Step back to the previous match; a negative matchIndex means every match has been
+            // tried.
+            matchIndex--;
+            if (matchIndex < 0)
             {
                 MessageBox.Show("Error: Can not Open JI-216! 1 Try");
                 return (-1);
             }
 
-            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[dnum + 1]].SerialNumber);                   //JI-216 is Open
+            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[matchIndex + 1]].SerialNumber);                   //JI-216 is Open
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
                 setFlowControl();
                 MessageBox.Show("JI-216 is Open!! 2nd Try");
                 return (0);
             }
-            dnum--;
-            if (dnum < 0)
+            matchIndex--;
+            if (matchIndex < 0)
             {
                 MessageBox.Show("Error: Can not Open JI-216! 2nd Try");
                 return (-1);
             }
 
-            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[dnum + 1]].SerialNumber);                   //JI-216 is Open
+            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[JI216_List[matchIndex + 1]].SerialNumber);                   //JI-216 is Open
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
                 setFlowControl();

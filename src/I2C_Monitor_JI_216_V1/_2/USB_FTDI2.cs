@@ -67,7 +67,7 @@ namespace I2C_Monitor_JI_216_V1._2
                 return -1;
             }
 
-            string mybuff;
+            string description;
             // Slot 0 holds the match count and slots 1..n hold list indexes, so at most 99 matches
             // fit.
             int[] deviceID = new int[100];
@@ -75,10 +75,10 @@ namespace I2C_Monitor_JI_216_V1._2
             for (int x = 0; x < ftdiDeviceCount; x++)
             {
                 if (ftdiDeviceList[x] == null) continue;   // unplugged since the count was read
-                mybuff = ftdiDeviceList[x].Description;
+                description = ftdiDeviceList[x].Description;
                
                 // Matching is on the "JI-300" substring of the description, case-sensitive.
-                if (mybuff.Contains("JI-300") == true)
+                if (description.Contains("JI-300") == true)
                 {
                     deviceID[findCount + 1] = x;
                     findCount ++;
@@ -87,9 +87,9 @@ namespace I2C_Monitor_JI_216_V1._2
 
             }
 
-            int loop = deviceID[0];
+            int matchCount = deviceID[0];
 
-            if (loop == 0)
+            if (matchCount == 0)
             {
                 MessageBox.Show("Error: JI-216 is not available!");
                 return -1;
@@ -97,8 +97,8 @@ namespace I2C_Monitor_JI_216_V1._2
 
             // Tries start with the last match and walk backwards, so with three matches at indexes
             // 2, 5 and 7 the order is 7, 5, 2.
-            int ttt = loop - 1;
-            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[deviceID[ttt + 1]].SerialNumber);
+            int matchIndex = matchCount - 1;
+            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[deviceID[matchIndex + 1]].SerialNumber);
 
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
@@ -108,13 +108,13 @@ namespace I2C_Monitor_JI_216_V1._2
 
             // When fewer matches remain than tries, this stops before reading slot 0 as a device
             // index.
-            ttt = ttt - 1;
-            if (ttt < 0)
+            matchIndex = matchIndex - 1;
+            if (matchIndex < 0)
             {
                 MessageBox.Show("Error: Can not Open JI-216! 1 Try");
                 return -1;
             }
-            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[deviceID[ttt + 1]].SerialNumber);
+            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[deviceID[matchIndex + 1]].SerialNumber);
 
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {
@@ -122,13 +122,13 @@ namespace I2C_Monitor_JI_216_V1._2
                 return 0;
             }
 
-            ttt = ttt - 1;
-            if (ttt < 0)
+            matchIndex = matchIndex - 1;
+            if (matchIndex < 0)
             {
                 MessageBox.Show("Error: Can not Open JI-216! 2nd Try");
                 return -1;
             }
-            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[deviceID[ttt + 1]].SerialNumber);
+            ftStatus = FtdiDevice.OpenBySerialNumber(ftdiDeviceList[deviceID[matchIndex + 1]].SerialNumber);
 
             if (ftStatus == FTDI.FT_STATUS.FT_OK)
             {

@@ -230,35 +230,35 @@ namespace I2C_Monitor_JI_216_V1._2
             // The list holds only two-character hex items from 00 to 7F and the box is a drop-down
             // list, so both Substring calls always find a character. For "5A" the high digit is
             // "5" and the low digit is "A".
-            string str1 = addressComboBox.Text;
-            string str2 = str1.Substring(0, 1);
-            string str3 = str1.Substring(1, 1);
+            string addressText = addressComboBox.Text;
+            string highDigit = addressText.Substring(0, 1);
+            string lowDigit = addressText.Substring(1, 1);
 
-            addressMSBLabel.Text = str2;
-            addressLSBLabel.Text = str3;
+            addressMSBLabel.Text = highDigit;
+            addressLSBLabel.Text = lowDigit;
 
             // For "5A" this gives 5 and 10, which become "101" and "1010" after padding. Bits 6 to
             // 4 come from the high digit and bits 3 to 0 from the low digit.
-            int num1 = Convert.ToInt32(str2, 16);
-            int num2 = Convert.ToInt32(str3, 16);
+            int highValue = Convert.ToInt32(highDigit, 16);
+            int lowValue = Convert.ToInt32(lowDigit, 16);
 
-            string str4 = Convert.ToString(num1, 2);
+            string highBits = Convert.ToString(highValue, 2);
             // The high digit never goes above 7, so three places are enough to hold it. Padding
             // keeps the fixed Substring indexes valid for small values: 1 becomes "001".
-            str4 = str4.PadLeft(3, '0');
-            string str5 = Convert.ToString(num2, 2);
+            highBits = highBits.PadLeft(3, '0');
+            string lowBits = Convert.ToString(lowValue, 2);
             // Padding to four places keeps bit 3 in the first position. 2 becomes "0010", not
             // "10".
-            str5 = str5.PadLeft(4, '0');
+            lowBits = lowBits.PadLeft(4, '0');
 
-            bit6Label.Text = str4.Substring(0, 1);
-            bit5Label.Text = str4.Substring(1, 1);
-            bit4Label.Text = str4.Substring(2, 1);
+            bit6Label.Text = highBits.Substring(0, 1);
+            bit5Label.Text = highBits.Substring(1, 1);
+            bit4Label.Text = highBits.Substring(2, 1);
 
-            bit3Label.Text = str5.Substring(0, 1);
-            bit2Label.Text = str5.Substring(1, 1);
-            bit1Label.Text = str5.Substring(2, 1);
-            bit0Label.Text = str5.Substring(3, 1);
+            bit3Label.Text = lowBits.Substring(0, 1);
+            bit2Label.Text = lowBits.Substring(1, 1);
+            bit1Label.Text = lowBits.Substring(2, 1);
+            bit0Label.Text = lowBits.Substring(3, 1);
         }
 
         private void bit0CheckBox_CheckedChanged(object sender, EventArgs e)
